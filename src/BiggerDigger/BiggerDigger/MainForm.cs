@@ -184,7 +184,7 @@ namespace BiggerDigger
 		private bool AquireRates()
 		{
 			this.Cursor = Cursors.WaitCursor;
-			string url = "https://openexchangerates.org/api/latest.json?app_id=" + GetSettingValue("openexchangerates_app_id") + " & base=USD";
+			string url = GetSettingValue("openexchangerates_url") + "?app_id=" + GetSettingValue("openexchangerates_app_id") + " & base=USD";
 			File.Delete("rates.txt");
 			try
 			{
