@@ -321,7 +321,7 @@ namespace BiggerDigger
 				if (LogBox.Items.Count > 1000)
 				{
 					for (int i = 0; i < 200; i++)
-						LogBox.Items[i].Remove();
+						LogBox.Items[0].Remove();
 				}				
 				LogBox.Items.Add(prefix + txt);
 				LogBox.Items[LogBox.Items.Count - 1].BackColor = color;
@@ -507,7 +507,7 @@ namespace BiggerDigger
 			{
 				return false;
 			}
-			return true;
+			return !process.HasExited;
 		}
 				
 		bool MinerIsRunning()
