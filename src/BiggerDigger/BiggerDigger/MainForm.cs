@@ -256,7 +256,6 @@ namespace BiggerDigger
 				if ((GetSettingValue("hide_disabled_miners").ToUpper() == "TRUE") && !m.active)
 				{
 					row.Visible = false;
-					continue;
 				}
 				if (m.path == string.Empty)
 				{
