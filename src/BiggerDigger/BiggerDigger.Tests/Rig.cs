@@ -27,7 +27,7 @@ namespace BiggerDigger.Tests
 		{
 			Directory.CreateDirectory(Folder);
 			Rates(0.00002, 0.9);
-			var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			var listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
 			listener.Start();
 			Port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
 			listener.Stop();
