@@ -19,7 +19,7 @@ namespace BiggerDigger.Tests
 		static Rig StartRig(string miners = Miners, params string[] settings)
 		{
 			var rig = new Rig();
-			rig.Coins("Ethereum", 0.0003, "Ravencoin", 0.0002, "Monero", 0.0001);
+			rig.Coins("Monero", 0.0001, "Ethereum", 0.0003, "Ravencoin", 0.0002);
 			rig.Config("Rig1", miners, settings);
 			rig.Start();
 			return rig;
@@ -33,11 +33,8 @@ namespace BiggerDigger.Tests
 		[Fact]
 		public void StartListsConfigsFillsTheGridAndGreets()
 		{
-			using (var rig = new Rig())
+			using (var rig = StartRig())
 			{
-				rig.Coins("Monero", 0.0001, "Ethereum", 0.0003, "Ravencoin", 0.0002);
-				rig.Config("Rig1", Miners);
-				rig.Start();
 				Assert.Equal("BiggerDigger (ver.b2)", rig.Form.Text);
 				Assert.Equal(new[]{"Rig1"}, rig.Get<ToolStripComboBox>("Config").Items.Cast<string>());
 				Assert.Equal(22, rig.Grid.Columns.Count);
