@@ -267,6 +267,29 @@ namespace BiggerDigger.Tests
 		}
 
 		[Fact]
+		public void WalletRunsTheSelectedCoinsWalletApp()
+		{
+			using (var rig = StartRig())
+			{
+				rig.Executable("wallet/eth");
+				rig.Select("Ethereum");
+				rig.Click("ViewWalletBtn");
+				Assert.EndsWith("wallet/eth", rig.Started("wallet/eth"));
+			}
+		}
+
+		[Fact]
+		public void InfoOpensTheReadmeInNotepad()
+		{
+			using (var rig = StartRig())
+			{
+				rig.Executable("notepad.exe");
+				rig.Click("HelpBtn");
+				Assert.EndsWith("notepad.exe README.md", rig.Started("notepad.exe"));
+			}
+		}
+
+		[Fact]
 		public void ClearLogEmptiesTheLog()
 		{
 			using (var rig = StartRig())

@@ -75,6 +75,24 @@ namespace BiggerDigger.Tests
 			File.WriteAllText(Path.Combine(Folder, "rates.json"), string.Format(CultureInfo.InvariantCulture, "{{\"BTC\":{0},\"EUR\":{1},\"USD\":1}}", btc, eur));
 		}
 
+		/// <summary>Writes an executable at PATH in the working folder that leaves what it was started with in PATH.out.</summary>
+		public void Executable(string path)
+		{
+			path = Path.Combine(Folder, path);
+			Directory.CreateDirectory(Path.GetDirectoryName(path));
+			File.WriteAllText(path, "#!/bin/sh\necho \"$0 $*\" > \"$0.tmp\" && mv \"$0.tmp\" \"$0.out\"\n");
+			Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
+		}
+
+		/// <summary>What the executable written at PATH was started with, once it has run.</summary>
+		public string Started(string path)
+		{
+			path = Path.Combine(Folder, path + ".out");
+			for (int i = 0; i < 50 && !File.Exists(path); i++)
+				System.Threading.Thread.Sleep(100);
+			return File.ReadAllText(path).Trim();
+		}
+
 		public void Start()
 		{
 			Form = new MainForm();
