@@ -148,6 +148,12 @@ namespace BiggerDigger.Tests
 				Assert.Equal("61", rig.Miner.StartInfo.Arguments);
 				Assert.False(rig.Miner.HasExited);
 				Assert.Contains("> (Smart) Ethereum miner stopped.", rig.Log);
+				// the running coin leaves the list: the next optimum one is mined
+				var second = Process.GetProcessById(rig.Miner.Id);
+				rig.Coins("Ethereum", 0.0001, "Ravencoin", 0.0002);
+				rig.Fire("RefreshTimer_Tick");
+				WaitForExit(second);
+				Assert.Equal("60", rig.Miner.StartInfo.Arguments);
 			}
 		}
 
@@ -205,6 +211,20 @@ namespace BiggerDigger.Tests
 				Assert.Equal(Color.Tomato, rig.Row("Ethereum").DefaultCellStyle.BackColor);
 				Assert.Equal("61", rig.Miner.StartInfo.Arguments);
 				Assert.False(rig.Miner.HasExited);
+			}
+			// a dead miner whose coin has left the list
+			using (var rig = StartRig("Ethereum | /bin/false | x\nMonero | /bin/sleep | 61\n"))
+			{
+				rig.Click("SmartMiningBtn");
+				rig.Coins("Monero", 0.0001);
+				rig.Click("RefreshSetingsBtn");
+				for (int i = 0; i < 4; i++)
+				{
+					System.Threading.Thread.Sleep(500);
+					rig.Fire("ProcessCheckTimer_Tick");
+				}
+				Assert.Contains("> (Smart) Ethereum miner stopped.", rig.Log);
+				Assert.Equal("61", rig.Miner.StartInfo.Arguments);
 			}
 		}
 

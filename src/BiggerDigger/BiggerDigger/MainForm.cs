@@ -279,7 +279,7 @@ namespace BiggerDigger
 		private void SelectRunningMinerRow()
 		{
 			MainGrid.ClearSelection();
-			if (RunningCurrencyName != string.Empty)
+			if (GetRunningMinerRow() != null)
 				GetRunningMinerRow().Cells[0].Selected = true;
 		}			
 		
@@ -710,8 +710,11 @@ namespace BiggerDigger
 					return;
 				}
 
-				GetRunningMinerRow().DefaultCellStyle.BackColor = ErrorBackColor;
-				GetRunningMinerRow().DefaultCellStyle.ForeColor = ErrorForeColor;
+				if (GetRunningMinerRow() != null)
+				{
+					GetRunningMinerRow().DefaultCellStyle.BackColor = ErrorBackColor;
+					GetRunningMinerRow().DefaultCellStyle.ForeColor = ErrorForeColor;
+				}
 				StopRunningMiner(true,false,false);
 				if (SmartMiningBtn_Checked())
 					StartOptimumMiner();
