@@ -154,6 +154,12 @@ namespace BiggerDigger.Tests
 				rig.Fire("RefreshTimer_Tick");
 				WaitForExit(second);
 				Assert.Equal("60", rig.Miner.StartInfo.Arguments);
+				// WhatToMine fails: the miner and the last data stay, and the log says so
+				rig.Config("Rig1", Miners, "whattomine_url | http://127.0.0.1:" + rig.Port + "/down");
+				rig.Fire("RefreshTimer_Tick");
+				Assert.False(rig.Miner.HasExited);
+				Assert.Equal(2, rig.Grid.Rows.Count);
+				Assert.StartsWith("> WhatToMine data error: ", rig.Log.Last());
 			}
 		}
 

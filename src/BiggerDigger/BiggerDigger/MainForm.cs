@@ -156,9 +156,17 @@ namespace BiggerDigger
 			var currencies = new List<string>(){};
 
 			string json = string.Empty;
-			using (var webClient = new System.Net.WebClient())
+			try
 			{
-				json = webClient.DownloadString(GetSettingValue("whattomine_url").Replace("whattomine.com/coins","whattomine.com/coins.json"));
+				using (var webClient = new System.Net.WebClient())
+				{
+					json = webClient.DownloadString(GetSettingValue("whattomine_url").Replace("whattomine.com/coins","whattomine.com/coins.json"));
+				}
+			}
+			catch(WebException ex)
+			{
+				AddLog(string.Empty, "> WhatToMine data error: " + ex.Message, ErrorBackColor);
+				return;
 			}
 
 			var currencyMatches = Regex.Matches(json, @"""(?<Identifier>[a-zA-Z0-9" + Regex.Escape("(") + Regex.Escape(")") + Regex.Escape(" ") + Regex.Escape("-") + @"]*)"":{");
