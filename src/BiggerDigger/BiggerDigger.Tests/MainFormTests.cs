@@ -30,6 +30,15 @@ namespace BiggerDigger.Tests
 			Assert.True(p.WaitForExit(5000));
 		}
 
+		static void TickTheWatchdogFourTimes(Rig rig)
+		{
+			for (int i = 0; i < 4; i++)
+			{
+				System.Threading.Thread.Sleep(500);
+				rig.Fire("ProcessCheckTimer_Tick");
+			}
+		}
+
 		[Fact]
 		public void StartListsConfigsFillsTheGridAndGreets()
 		{
@@ -205,11 +214,7 @@ namespace BiggerDigger.Tests
 			using (var rig = StartRig("Ethereum | /bin/false | x\nMonero | /bin/sleep | 61\n"))
 			{
 				rig.Click("SmartMiningBtn");
-				for (int i = 0; i < 4; i++)
-				{
-					System.Threading.Thread.Sleep(500);
-					rig.Fire("ProcessCheckTimer_Tick");
-				}
+				TickTheWatchdogFourTimes(rig);
 				var log = rig.Log;
 				for (int n = 1; n <= 3; n++)
 					Assert.Contains("> Running miner (Ethereum) not found, restarting (" + n + "/3)...", log);
@@ -224,11 +229,7 @@ namespace BiggerDigger.Tests
 				rig.Click("SmartMiningBtn");
 				rig.Coins("Monero", 0.0001);
 				rig.Click("RefreshSetingsBtn");
-				for (int i = 0; i < 4; i++)
-				{
-					System.Threading.Thread.Sleep(500);
-					rig.Fire("ProcessCheckTimer_Tick");
-				}
+				TickTheWatchdogFourTimes(rig);
 				Assert.Contains("> (Smart) Ethereum miner stopped.", rig.Log);
 				Assert.Equal("61", rig.Miner.StartInfo.Arguments);
 			}
