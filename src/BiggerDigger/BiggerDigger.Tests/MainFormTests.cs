@@ -211,7 +211,8 @@ namespace BiggerDigger.Tests
 		[Fact]
 		public void WatchdogRestartsADeadMinerThreeTimesThenMovesOn()
 		{
-			using (var rig = StartRig("Ethereum | /bin/false | x\nMonero | /bin/sleep | 61\n"))
+			const string DeadEthereum = "Ethereum | /bin/false | x\nMonero | /bin/sleep | 61\n";
+			using (var rig = StartRig(DeadEthereum))
 			{
 				rig.Click("SmartMiningBtn");
 				TickTheWatchdogFourTimes(rig);
@@ -224,7 +225,7 @@ namespace BiggerDigger.Tests
 				Assert.False(rig.Miner.HasExited);
 			}
 			// a dead miner whose coin has left the list
-			using (var rig = StartRig("Ethereum | /bin/false | x\nMonero | /bin/sleep | 61\n"))
+			using (var rig = StartRig(DeadEthereum))
 			{
 				rig.Click("SmartMiningBtn");
 				rig.Coins("Monero", 0.0001);
