@@ -93,7 +93,7 @@ namespace BiggerDigger
 		
 		private double CalcRevenues(DataGridViewRow r, bool display)
 		{
-			var profteB = "0.00";
+			var profitD = "0.00";
 			var profitW = "0.00";
 			var profitM = "0.00";
 			var pDayX = 0.0;
@@ -110,14 +110,14 @@ namespace BiggerDigger
 					pDayX = d / rate_BTC * rate_EUR;
 				pWeekX = pDayX * 7;
 				pMonthX = pDayX * 30;
-				profteB = pDayX.ToString("000.00").TrimStart('0');
+				profitD = pDayX.ToString("000.00").TrimStart('0');
 				profitW = pWeekX.ToString("000.00").TrimStart('0');
 				profitM = pMonthX.ToString("000.00").TrimStart('0');
 			}
 
 			if (display)
 			{
-				ProfitDay_label.Text = profteB;
+				ProfitDay_label.Text = profitD;
 				ProfitWeek_label.Text = profitW;
 				ProfitMonth_label.Text = profitM;
 				ProfitDay2_label.Text = base_currency + " / DAY";
