@@ -176,12 +176,10 @@ namespace BiggerDigger
 			}			
 
 			Dictionary<string,Dictionary<string,CoinClass>> res = JsonConvert.DeserializeObject<Dictionary<string,Dictionary<string,CoinClass>>>(json);
-			Dictionary<string, CoinClass> level2 = res.Values.ElementAt(0);
-			Dictionary<string, CoinClass>.ValueCollection level1 = level2.Values;
 			
 			Coins.Clear();			
 			int i = 1;
-			foreach (CoinClass CC in level1)
+			foreach (CoinClass CC in res.Values.ElementAt(0).Values)
 			{
 				Coin c = new Coin(){data = CC, name = currencies[i++]};
 				Coins.Add(c);
