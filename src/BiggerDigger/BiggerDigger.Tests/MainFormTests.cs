@@ -10,7 +10,7 @@ using Xunit;
 namespace BiggerDigger.Tests
 {
 	/// <summary>
-	/// One test a job of BiggerDigger, then the rules they rest on, each through MainForm as Program starts it.
+	/// What BiggerDigger does and the rules it rests on, each through MainForm as Program starts it.
 	/// </summary>
 	public class MainFormTests
 	{
